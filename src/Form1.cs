@@ -18,15 +18,16 @@ namespace 線稿抽取測試0003
         }
 
         /// <summary>
-        /// Saves whatever PictureBox1 shows, which after extraction is the line art. Save(string)
-        /// does not pick the encoder from the chosen extension.
+        /// Saves whatever PictureBox1 shows, which after extraction is the line art, in the format
+        /// that the chosen extension names.
         /// </summary>
         private void 輸出圖片ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // 將影像轉換為圖片
             Image image1 = null;
-            // PictureBox1 must hold an image here; before any load it is null.
+            // Before any load PictureBox1 holds no image, and there is nothing to save.
             image1 = PictureBox1.Image;
+            if (image1 == null) { return; }
             // 設定擋名檔名與路徑寫入檔案
             SaveFileDialog imagesave = new SaveFileDialog();
             imagesave.Filter = "圖片檔 (*.png;*.jpg;*.bmp;*.gif)|*.png;*.jpg;*.bmp;*.gif";
@@ -34,7 +35,12 @@ namespace 線稿抽取測試0003
             if (imagesave.ShowDialog() == DialogResult.OK)
             {
                 // save picture from file picture
-                image1.Save(imagesave.FileName);
+                ImageFormat format = ImageFormat.Png;
+                string extension = System.IO.Path.GetExtension(imagesave.FileName).ToLowerInvariant();
+                if (extension == ".jpg") { format = ImageFormat.Jpeg; }
+                if (extension == ".bmp") { format = ImageFormat.Bmp; }
+                if (extension == ".gif") { format = ImageFormat.Gif; }
+                image1.Save(imagesave.FileName, format);
             }
         }
 
@@ -61,10 +67,10 @@ namespace 線稿抽取測試0003
             try
             {
                 Image image1;
-                // GetImage returns null when the clipboard holds no image. The Width read then
-                // throws and the empty catch ends the handler after the four boxes have already
-                // been set to null.
+                // GetImage returns null when the clipboard holds no image; the boxes then keep
+                // what they hold.
                 image1 = Clipboard.GetImage();
+                if (image1 == null) { return; }
                 PictureBox1.Image = image1;
                 PictureBox2.Image = image1;
                 PictureBox3.Image = image1;
@@ -228,6 +234,7 @@ namespace 線稿抽取測試0003
                     Marshal.Copy(data3, 0, ptr3, bytes3);
                     // Unlock the bits.
                     bm2.UnlockBits(bmpData3);
+                    bm2.Dispose();
                     // The next pass, and then the mixing stage, start from this blurred copy.
                     bitmap2 = bm;
                 }
@@ -284,6 +291,7 @@ namespace 線稿抽取測試0003
                 Marshal.Copy(data2, 0, ptr2, bytes2);
                 // Unlock the bits.
                 bm2.UnlockBits(bmpData2);
+                bm2.Dispose();
                 bitmap2 = bm;
             }
             catch
@@ -503,8 +511,8 @@ namespace 線稿抽取測試0003
                         {
                             if (xxx > yyy) { edge = xxx; } else { edge = yyy; }
                             if (zzz > edge) { edge = zzz; }
-                            alpha = ed[alpha];
                             alpha = edge;
+                            alpha = ed[alpha];
                             if (alpha > 255) { alpha = 255; }
                             if (alpha < treethpoint2) { alpha = 0; }
                         }
@@ -514,8 +522,8 @@ namespace 線稿抽取測試0003
                         {
                             if (xxx > yyy) { edge = yyy; } else { edge = xxx; }
                             if (zzz < edge) { edge = zzz; }
-                            alpha = ed[alpha];
                             alpha = edge;
+                            alpha = ed[alpha];
                             if (alpha > 255) { alpha = 255; }
                             if (alpha < treethpoint2) { alpha = 0; }
                         }
@@ -565,6 +573,7 @@ namespace 線稿抽取測試0003
                 Marshal.Copy(data2, 0, ptr2, bytes2);
                 // Unlock the bits.
                 bm2.UnlockBits(bmpData2);
+                bm2.Dispose();
                 // From here bitmap1 holds the first edge result, not the input.
                 bitmap1 = bm;
                 // Only "Two stages" (7) goes on to the second pass and the averaging. Every other
@@ -743,8 +752,8 @@ namespace 線稿抽取測試0003
                         {
                             if (xxx > yyy) { edge = xxx; } else { edge = yyy; }
                             if (zzz > edge) { edge = zzz; }
-                            alpha = ed[alpha];
                             alpha = edge;
+                            alpha = ed[alpha];
                             if (alpha > 255) { alpha = 255; }
                             if (alpha < treethpoint2) { alpha = 0; }
                         }
@@ -761,8 +770,8 @@ namespace 線稿抽取測試0003
                         {
                             if (xxx > yyy) { edge = yyy; } else { edge = xxx; }
                             if (zzz < edge) { edge = zzz; }
-                            alpha = ed[alpha];
                             alpha = edge;
+                            alpha = ed[alpha];
                             if (alpha > 255) { alpha = 255; }
                             if (alpha < treethpoint2) { alpha = 0; }
                         }
@@ -806,6 +815,7 @@ namespace 線稿抽取測試0003
                 Marshal.Copy(data2, 0, ptr2, bytes2);
                 // Unlock the bits.
                 bm2.UnlockBits(bmpData2);
+                bm2.Dispose();
                 bitmap3 = bm;
             }
             catch
@@ -850,6 +860,7 @@ namespace 線稿抽取測試0003
                 Marshal.Copy(data2, 0, ptr2, bytes2);
                 // Unlock the bits.
                 bm2.UnlockBits(bmpData2);
+                bm2.Dispose();
                 GC.Collect();
                 PictureBox1.Image = bm;
             }
@@ -1093,6 +1104,7 @@ namespace 線稿抽取測試0003
                 if (w <= 100 | h <= 100)
                 {
                     MessageBox.Show("圖片的長度和寬度必須大於100像素");
+                    image0.Dispose();
                     return;
                 }
                 PictureBox1.Image = image0;

@@ -75,6 +75,17 @@ namespace 線稿抽取測試0003.Tests
         }
 
         [Fact]
+        public void OutputWithNothingLoadedWritesNothingAndLetsNoExceptionOut()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                string path = FormDriver.TempPath(".png");
+                d.Click("輸出圖片ToolStripMenuItem", path);
+                Assert.False(File.Exists(path));
+            }
+        }
+
+        [Fact]
         public void CopyPutsTheLoadedPictureOnTheClipboard()
         {
             using (FormDriver d = new FormDriver())
@@ -95,18 +106,18 @@ namespace 線稿抽取測試0003.Tests
             }
         }
 
-        /// <summary>Mono's clipboard gives no image back, so the handler empties the boxes and stops at the size.</summary>
         [Fact]
-        public void PasteWithNoImageBackEmptiesTheBoxesAndLetsNoExceptionOut()
+        public void PasteWithNoImageOnTheClipboardKeepsTheLoadedPicture()
         {
             using (FormDriver d = new FormDriver())
             {
                 d.Load(FormDriver.Squares());
-                d.Click("複製圖片ToolStripMenuItem");
+                Image image = d.Shown;
+                Clipboard.Clear();
                 d.Click("貼上圖片ToolStripMenuItem");
                 foreach (string box in new[] { "PictureBox1", "PictureBox2", "PictureBox3", "PictureBox4" })
                 {
-                    Assert.Null(d.Get<PictureBox>(box).Image);
+                    Assert.Same(image, d.Get<PictureBox>(box).Image);
                 }
                 Assert.Equal(new Size(160, 120), d.Get<PictureBox>("PictureBox1").Size);
             }
