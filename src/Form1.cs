@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
@@ -24,9 +23,8 @@ namespace 線稿抽取測試0003
         private void 輸出圖片ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // 將影像轉換為圖片
-            Image image1 = null;
             // Before any load PictureBox1 holds no image, and there is nothing to save.
-            image1 = PictureBox1.Image;
+            Image image1 = PictureBox1.Image;
             if (image1 == null) { return; }
             // 設定擋名檔名與路徑寫入檔案
             SaveFileDialog imagesave = new SaveFileDialog();
@@ -66,10 +64,9 @@ namespace 線稿抽取測試0003
             // 由剪貼簿貼上
             try
             {
-                Image image1;
                 // GetImage returns null when the clipboard holds no image; the boxes then keep
                 // what they hold.
-                image1 = Clipboard.GetImage();
+                Image image1 = Clipboard.GetImage();
                 if (image1 == null) { return; }
                 PictureBox1.Image = image1;
                 PictureBox2.Image = image1;
@@ -136,9 +133,6 @@ namespace 線稿抽取測試0003
             Image bitmap1 = PictureBox4.Image;
             Image bitmap2 = bitmap1;
             Image bitmap3 = bitmap1;
-            bitmap1 = PictureBox4.Image;
-            bitmap2 = PictureBox4.Image;
-            bitmap3 = PictureBox4.Image;
             // tuse comes from TrackBar3, range 1..10.
             int tuse = TrackBar3.Value;
             // score is the integer gain for the ed table. TrackBar4 spans 10..500, so score runs
@@ -183,10 +177,8 @@ namespace 線稿抽取測試0003
                     int xxxx = 0;  //訊號R值
                     int yyyy = 0;  //訊號G值
                     int zzzz = 0;  //訊號B值
-                    int cc = 0;       //latch，將左邊的RGB值暫存起來
                     int nn = 1;
-                    int rrrr2;
-                    rrrr2 = 3 + (nn - 1) * 2;
+                    int rrrr2 = 3 + (nn - 1) * 2;
                     int h = rrrr2 * rrrr2;
                     int index = 0;
                     int mc = nn * 4;
@@ -221,7 +213,6 @@ namespace 線稿抽取測試0003
                         if (zzzz < 0) { zzzz = 0; }
                         if (yyyy < 0) { yyyy = 0; }
                         if (xxxx < 0) { xxxx = 0; }
-                        if (cc > 255) { cc = 255; }
                         data[jj] = Convert.ToByte(zzzz);     // 記錄運算數值與索引號碼
                         data[jj + 1] = Convert.ToByte(yyyy);
                         data[jj + 2] = Convert.ToByte(xxxx);
@@ -335,10 +326,8 @@ namespace 線稿抽取測試0003
                 // kn (TrackBar2, 0..10) gives fff2 = 2kn + 1 and fff = 2kn + 3, so kn 3 gives 7
                 // and 9. At kn 0 with both ranges at 1, the window is the single center pixel.
                 int kn = TrackBar2.Value;
-                float fff = 0;
-                float fff2 = 0;
-                fff2 = 3 + (kn - 1) * 2;
-                fff = 3 + kn * 2;
+                float fff = 3 + kn * 2;
+                float fff2 = 3 + (kn - 1) * 2;
                 float frame = 0;
                 float framea = 0;
                 // For treethpoint t in 1..10 each line reduces to n·n - (t - 1) / 10 with n =
@@ -380,8 +369,6 @@ namespace 線稿抽取測試0003
                     // later checks cap at 255.
                     ed[iv] = iv * score;
                 }
-                span = kn * 4;
-                one = 0;
                 for (int jj = se * xyz * 4 + xyz * 4; jj <= neb - 4 - se * xyz * 4 - xyz * 4; jj = jj + 4)     // jj 做為中間點指標
                 {
                     zzz = 0;
@@ -396,9 +383,9 @@ namespace 線稿抽取測試0003
                     // back. With both ranges at 1 it is a centred fff2 × fff2 square. A higher
                     // range trims rows or columns on the upper or left side, and a negative range
                     // extends it there. Preset one (kn 3, -4, 4) reads 12 rows by 4 columns.
-                    for (int rr3 = 0; rr3 <= fff2 - edgerange + 0.0f; rr3++)
+                    for (int rr3 = 0; rr3 <= fff2 - edgerange; rr3++)
                     {
-                        for (int rr2 = 0; rr2 <= fff2 - edgerange2 + 0.0f; rr2++)
+                        for (int rr2 = 0; rr2 <= fff2 - edgerange2; rr2++)
                         {
                             one = jj + se * span + span - se * rr3 * 4 - rr2 * 4; // 邊界判定
                             zzz = zzz + data2[one];                             // 索引讀取
@@ -624,10 +611,8 @@ namespace 線稿抽取測試0003
                 int one = 0;
                 int span = 0;
                 int kn = TrackBar2.Value;
-                float fff = 0;
-                float fff2 = 0;
-                fff2 = 3 + (kn - 1) * 2;
-                fff = 3 + kn * 2;
+                float fff = 3 + kn * 2;
+                float fff2 = 3 + (kn - 1) * 2;
                 float frame = 0;
                 float framea = 0;
                 if (treethpoint == 1) { frame = (fff2 * fff2 * 10 + (fff2 * fff2 - 1) * 0) / 10; }
@@ -659,8 +644,6 @@ namespace 線稿抽取測試0003
                 {
                     ed[iv] = iv * score;
                 }
-                span = kn * 4;
-                one = 0;
                 for (int jj = se * xyz * 4 + xyz * 4; jj <= neb - 4 - se * xyz * 4 - xyz * 4; jj = jj + 4)     // jj 做為中間點指標
                 {
                     zzz = 0;
@@ -670,9 +653,9 @@ namespace 線稿抽取測試0003
                     count2 = 0;
                     count = 0;
                     span = kn * 4;
-                    for (int rr3 = 0; rr3 <= fff2 - edgerange + 0.0f; rr3++)
+                    for (int rr3 = 0; rr3 <= fff2 - edgerange; rr3++)
                     {
-                        for (int rr2 = 0; rr2 <= fff2 - edgerange2 + 0.0f; rr2++)
+                        for (int rr2 = 0; rr2 <= fff2 - edgerange2; rr2++)
                         {
                             one = jj + se * span + span - se * rr3 * 4 - rr2 * 4; // 邊界判定
                             zzz = zzz + data2[one];                             // 索引讀取
@@ -1095,10 +1078,8 @@ namespace 線稿抽取測試0003
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 Bitmap image0 = new Bitmap(OpenFileDialog1.FileName);
-                int w = 0;
-                w = image0.Width;
-                int h = 0;
-                h = image0.Height;
+                int w = image0.Width;
+                int h = image0.Height;
                 // The file is rejected if either side is 100 pixels or less, so 101 × 101 is the
                 // smallest accepted. Both comparisons run because | does not short-circuit.
                 if (w <= 100 | h <= 100)
