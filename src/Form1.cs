@@ -8,8 +8,8 @@ namespace 線稿抽取測試0003
 {
     public partial class Form1 : Form
     {
-        int rrrr;
-        int tttt;
+        int imageWidth;
+        int imageHeight;
 
         public Form1()
         {
@@ -72,12 +72,13 @@ namespace 線稿抽取測試0003
                 PictureBox2.Image = image1;
                 PictureBox3.Image = image1;
                 PictureBox4.Image = image1;
-                // The size is kept in rrrr and tttt as the 100% size for the zoom items.
+                // The size is kept in imageWidth and imageHeight as the 100% size for the zoom
+                // items.
                 int w = image1.Width;
                 int h = image1.Height;
                 PictureBox1.Size = new System.Drawing.Size(w, h);
-                rrrr = w;
-                tttt = h;
+                imageWidth = w;
+                imageHeight = h;
                 // The form has AutoSize on, so asking for 10×10 makes it settle at the smallest
                 // size that still holds its controls. This lets it shrink after a smaller image or
                 // zoom.
@@ -94,32 +95,32 @@ namespace 線稿抽取測試0003
         {
             // PictureBox1 stretches its image, so these sizes set the zoom. A 1000×600 image at
             // 25% becomes 250×150, and integer division turns 1001 / 8 into 125.
-            PictureBox1.Width = rrrr / 1;
-            PictureBox1.Height = tttt / 1;
+            PictureBox1.Width = imageWidth / 1;
+            PictureBox1.Height = imageHeight / 1;
             this.Height = 10;
             this.Width = 10;
         }
 
         private void ToolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            PictureBox1.Width = rrrr / 2;
-            PictureBox1.Height = tttt / 2;
+            PictureBox1.Width = imageWidth / 2;
+            PictureBox1.Height = imageHeight / 2;
             this.Height = 10;
             this.Width = 10;
         }
 
         private void ToolStripMenuItem4_Click(object sender, EventArgs e)
         {
-            PictureBox1.Width = rrrr / 4;
-            PictureBox1.Height = tttt / 4;
+            PictureBox1.Width = imageWidth / 4;
+            PictureBox1.Height = imageHeight / 4;
             this.Height = 10;
             this.Width = 10;
         }
 
         private void ToolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            PictureBox1.Width = rrrr / 8;
-            PictureBox1.Height = tttt / 8;
+            PictureBox1.Width = imageWidth / 8;
+            PictureBox1.Height = imageHeight / 8;
             this.Height = 10;
             this.Width = 10;
         }
@@ -1095,8 +1096,8 @@ namespace 線稿抽取測試0003
 
                 // PictureBox1 stretches its image, so matching the image size gives the 100% view.
                 PictureBox1.Size = new System.Drawing.Size(w, h);
-                rrrr = w;
-                tttt = h;
+                imageWidth = w;
+                imageHeight = h;
                 this.Height = 10;
                 this.Width = 10;
                 抽取線稿ToolStripMenuItem.Enabled = true;
