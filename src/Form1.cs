@@ -128,7 +128,7 @@ namespace 線稿抽取測試0003
         private void 抽取線稿ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // 正向 checked turns on the final inversion; 反向 leaves it off.
-            bool bbbb = radioButton1.Checked;
+            bool invert = radioButton1.Checked;
             // 載入輸入的來源
             // 使用PictureBox4的圖片作為輸入來源，因為PictureBox1的圖片中會有重疊疊上去的圖片，造成處理上的失誤
             Image bitmap1 = PictureBox4.Image;
@@ -179,8 +179,8 @@ namespace 線稿抽取測試0003
                     int yyyy = 0;  //訊號G值
                     int zzzz = 0;  //訊號B值
                     int nn = 1;
-                    int rrrr2 = 3 + (nn - 1) * 2;
-                    int h = rrrr2 * rrrr2;
+                    int windowSide = 3 + (nn - 1) * 2;
+                    int h = windowSide * windowSide;
                     int index = 0;
                     int mc = nn * 4;
                     // With nn 1 the window is 3×3, so the scan skips one row plus one pixel at
@@ -191,9 +191,9 @@ namespace 線稿抽取測試0003
                         zzzz = 0;
                         yyyy = 0;
                         xxxx = 0;
-                        for (int rr5 = 0; rr5 <= rrrr2 - 1; rr5++)
+                        for (int rr5 = 0; rr5 <= windowSide - 1; rr5++)
                         {
-                            for (int rr4 = 0; rr4 <= rrrr2 - 1; rr4++)
+                            for (int rr4 = 0; rr4 <= windowSide - 1; rr4++)
                             {
                                 // The row step is se · 4 bytes, so this assumes 4 bytes per pixel
                                 // and no row padding. new Bitmap(Image) gives 32 bpp ARGB, stored
@@ -544,7 +544,7 @@ namespace 線稿抽取測試0003
                 }
                 // 正向 (radioButton1) flips the result to light lines on dark. The alpha byte at +3
                 // is never touched here or in any earlier stage.
-                if (bbbb == true)
+                if (invert)
                 {
                     for (int iIndex = 0; iIndex <= bytes - 4; iIndex = iIndex + 4)
                     {
@@ -782,7 +782,7 @@ namespace 線稿抽取測試0003
                         data[jj + 2] = data[jj];
                     }
                 }
-                if (bbbb == true)
+                if (invert)
                 {
                     for (int iIndex = 0; iIndex <= bytes - 4; iIndex = iIndex + 4)
                     {
