@@ -175,9 +175,9 @@ namespace 線稿抽取測試0003
                     // 結束讀取資料
                     int se = bm.Width;
                     int neb = bytes; //最大的記憶體長度
-                    int xxxx = 0;  //訊號R值
-                    int yyyy = 0;  //訊號G值
-                    int zzzz = 0;  //訊號B值
+                    int red = 0;  //訊號R值
+                    int green = 0;  //訊號G值
+                    int blue = 0;  //訊號B值
                     int nn = 1;
                     int windowSide = 3 + (nn - 1) * 2;
                     int h = windowSide * windowSide;
@@ -188,9 +188,9 @@ namespace 線稿抽取測試0003
                     // of their window from the neighbouring row.
                     for (int jj = se * nn * 4 + nn * 4; jj <= neb - 4 - se * nn * 4 - nn * 4; jj = jj + 4)     // jj 做為中間點指標
                     {
-                        zzzz = 0;
-                        yyyy = 0;
-                        xxxx = 0;
+                        blue = 0;
+                        green = 0;
+                        red = 0;
                         for (int rr5 = 0; rr5 <= windowSide - 1; rr5++)
                         {
                             for (int rr4 = 0; rr4 <= windowSide - 1; rr4++)
@@ -200,23 +200,23 @@ namespace 線稿抽取測試0003
                                 // as B, G, R, A at +0..+3. rr5 and rr4 walk from one row below and
                                 // one pixel right of jj back to one row above and one pixel left.
                                 index = jj + se * mc + mc - se * rr5 * 4 - rr4 * 4; // 邊界判定
-                                zzzz = zzzz + data3[index];                             // 索引讀取
-                                yyyy = yyyy + data3[index + 1];
-                                xxxx = xxxx + data3[index + 2];
+                                blue = blue + data3[index];                             // 索引讀取
+                                green = green + data3[index + 1];
+                                red = red + data3[index + 2];
                             }
                         }
-                        zzzz = zzzz / h;
-                        yyyy = yyyy / h;
-                        xxxx = xxxx / h;
-                        if (zzzz > 255) { zzzz = 255; }
-                        if (yyyy > 255) { yyyy = 255; }
-                        if (xxxx > 255) { xxxx = 255; }
-                        if (zzzz < 0) { zzzz = 0; }
-                        if (yyyy < 0) { yyyy = 0; }
-                        if (xxxx < 0) { xxxx = 0; }
-                        data[jj] = Convert.ToByte(zzzz);     // 記錄運算數值與索引號碼
-                        data[jj + 1] = Convert.ToByte(yyyy);
-                        data[jj + 2] = Convert.ToByte(xxxx);
+                        blue = blue / h;
+                        green = green / h;
+                        red = red / h;
+                        if (blue > 255) { blue = 255; }
+                        if (green > 255) { green = 255; }
+                        if (red > 255) { red = 255; }
+                        if (blue < 0) { blue = 0; }
+                        if (green < 0) { green = 0; }
+                        if (red < 0) { red = 0; }
+                        data[jj] = Convert.ToByte(blue);     // 記錄運算數值與索引號碼
+                        data[jj + 1] = Convert.ToByte(green);
+                        data[jj + 2] = Convert.ToByte(red);
                     }
                     GC.Collect();
                     // Copy the RGB values back to the bitmap
@@ -313,9 +313,9 @@ namespace 線稿抽取測試0003
                 Marshal.Copy(ptr2, data2, 0, bytes2);
                 int se = bm.Width;
                 int neb = bytes; //最大的記憶體長度
-                int xxx = 0;  //訊號R值
-                int yyy = 0;  //訊號G值
-                int zzz = 0;  //訊號B值
+                int red = 0;  //訊號R值
+                int green = 0;  //訊號G值
+                int blue = 0;  //訊號B值
                 int edge = 0;
                 int average = 0;
                 int alpha = 0;
@@ -372,9 +372,9 @@ namespace 線稿抽取測試0003
                 }
                 for (int jj = se * xyz * 4 + xyz * 4; jj <= neb - 4 - se * xyz * 4 - xyz * 4; jj = jj + 4)     // jj 做為中間點指標
                 {
-                    zzz = 0;
-                    yyy = 0;
-                    xxx = 0;
+                    blue = 0;
+                    green = 0;
+                    red = 0;
                     count3 = 0;
                     count2 = 0;
                     count = 0;
@@ -389,9 +389,9 @@ namespace 線稿抽取測試0003
                         for (int rr2 = 0; rr2 <= fff2 - edgerange2; rr2++)
                         {
                             one = jj + se * span + span - se * rr3 * 4 - rr2 * 4; // 邊界判定
-                            zzz = zzz + data2[one];                             // 索引讀取
-                            yyy = yyy + data2[one + 1];
-                            xxx = xxx + data2[one + 2];
+                            blue = blue + data2[one];                             // 索引讀取
+                            green = green + data2[one + 1];
+                            red = red + data2[one + 2];
                         }
                     }
                     // Mode 8 also sums a second window that reaches one pixel further on every
@@ -410,17 +410,17 @@ namespace 線稿抽取測試0003
                                 count = count + data2[one + 2];
                             }
                         }
-                        zzz = count3 - zzz;
-                        yyy = count2 - yyy;
-                        xxx = count - xxx;
+                        blue = count3 - blue;
+                        green = count2 - green;
+                        red = count - red;
                         // In mode 8 the multiplier on the center is frame - framea - italicdegree.
                         // Both frame and framea carry the same (treethpoint - 1) / 10 offset,
                         // which cancels, so trackBar5 has no effect in this mode. With kn 1 it is
                         // 9 - 25 - italicdegree; a flat patch of value c gives 16c - c - 16c -
                         // italicdegree·c = -c(1 + italicdegree).
-                        zzz = (int)(zzz - data2[jj] + data2[jj] * (-(-frame + italicdegree + framea)));
-                        yyy = (int)(yyy - data2[jj + 1] + data2[jj + 1] * (-(-frame + italicdegree + framea)));
-                        xxx = (int)(xxx - data2[jj + 2] + data2[jj + 2] * (-(-frame + italicdegree + framea)));
+                        blue = (int)(blue - data2[jj] + data2[jj] * (-(-frame + italicdegree + framea)));
+                        green = (int)(green - data2[jj + 1] + data2[jj + 1] * (-(-frame + italicdegree + framea)));
+                        red = (int)(red - data2[jj + 2] + data2[jj + 2] * (-(-frame + italicdegree + framea)));
                     }
                     else
                     {
@@ -429,21 +429,21 @@ namespace 線稿抽取測試0003
                         // ranges 1) and treethpoint 1, frame is 9, so 9c - 10c = -c; that clamps
                         // to 0 and is written as 255 unless the inversion below runs. A center of
                         // 0 among eight neighbours of 200 gives 1600, which clamps to 255.
-                        zzz = (int)(zzz - data2[jj] + data2[jj] * (-(frame + italicdegree)));
-                        yyy = (int)(yyy - data2[jj + 1] + data2[jj + 1] * (-(frame + italicdegree)));
-                        xxx = (int)(xxx - data2[jj + 2] + data2[jj + 2] * (-(frame + italicdegree)));
+                        blue = (int)(blue - data2[jj] + data2[jj] * (-(frame + italicdegree)));
+                        green = (int)(green - data2[jj + 1] + data2[jj + 1] * (-(frame + italicdegree)));
+                        red = (int)(red - data2[jj + 2] + data2[jj + 2] * (-(frame + italicdegree)));
                     }
                     // These clamps keep every channel in 0..255, which the ed lookups below rely
                     // on as an index.
-                    if (zzz > 255) { zzz = 255; }
-                    if (yyy > 255) { yyy = 255; }
-                    if (xxx > 255) { xxx = 255; }
-                    if (zzz < 0) { zzz = 0; }
-                    if (yyy < 0) { yyy = 0; }
-                    if (xxx < 0) { xxx = 0; }
-                    if (xxx > yyy) { edge = xxx; } else { edge = yyy; }
-                    if (zzz > edge) { edge = zzz; }
-                    average = (zzz + yyy + xxx) / 3;
+                    if (blue > 255) { blue = 255; }
+                    if (green > 255) { green = 255; }
+                    if (red > 255) { red = 255; }
+                    if (blue < 0) { blue = 0; }
+                    if (green < 0) { green = 0; }
+                    if (red < 0) { red = 0; }
+                    if (red > green) { edge = red; } else { edge = green; }
+                    if (blue > edge) { edge = blue; }
+                    average = (blue + green + red) / 3;
                     if (average > 255) { average = 255; }
                     edge = ed[edge];
                     average = ed[average];
@@ -451,45 +451,45 @@ namespace 線稿抽取測試0003
                     if (edge < treethpoint2) { edge = 0; }
                     if (average > 255) { average = 255; }
                     if (average < treethpoint2) { average = 0; }
-                    // whatsrgb follows the comboBox1 item order: 0 R (xxx, byte +2), 1 G, 2 B
-                    // (zzz, byte +0), 3 Gray, 4 Highest, 5 Lowest, 6 Color, 7 Two stages, 8 Double
+                    // whatsrgb follows the comboBox1 item order: 0 R (red, byte +2), 1 G, 2 B
+                    // (blue, byte +0), 3 Gray, 4 Highest, 5 Lowest, 6 Color, 7 Two stages, 8 Double
                     // stages. Each branch caps at 255 and zeroes anything under treethpoint2
                     // (trackBar6, 0..255), which later reads as white; at 0 nothing is cut.
                     if (whatsrgb == 0)
                     {
-                        alpha = ed[xxx];
+                        alpha = ed[red];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                     }
                     if (whatsrgb == 1)
                     {
-                        alpha = ed[yyy];
+                        alpha = ed[green];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                     }
                     if (whatsrgb == 2)
                     {
-                        alpha = ed[zzz];
+                        alpha = ed[blue];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                     }
                     if (whatsrgb == 7)
                     {
-                        alpha = (zzz + yyy + xxx) / 3;
+                        alpha = (blue + green + red) / 3;
                         alpha = ed[alpha];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                     }
                     if (whatsrgb == 8)
                     {
-                        alpha = (zzz + yyy + xxx) / 3;
+                        alpha = (blue + green + red) / 3;
                         alpha = ed[alpha];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                     }
                     if (whatsrgb == 3)
                     {
-                        alpha = (zzz + yyy + xxx) / 3;
+                        alpha = (blue + green + red) / 3;
                         alpha = ed[alpha];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
@@ -497,8 +497,8 @@ namespace 線稿抽取測試0003
                     {
                         if (whatsrgb == 4)
                         {
-                            if (xxx > yyy) { edge = xxx; } else { edge = yyy; }
-                            if (zzz > edge) { edge = zzz; }
+                            if (red > green) { edge = red; } else { edge = green; }
+                            if (blue > edge) { edge = blue; }
                             alpha = edge;
                             alpha = ed[alpha];
                             if (alpha > 255) { alpha = 255; }
@@ -508,8 +508,8 @@ namespace 線稿抽取測試0003
                     {
                         if (whatsrgb == 5)
                         {
-                            if (xxx > yyy) { edge = yyy; } else { edge = xxx; }
-                            if (zzz < edge) { edge = zzz; }
+                            if (red > green) { edge = green; } else { edge = red; }
+                            if (blue < edge) { edge = blue; }
                             alpha = edge;
                             alpha = ed[alpha];
                             if (alpha > 255) { alpha = 255; }
@@ -520,15 +520,15 @@ namespace 線稿抽取測試0003
                     // inverted. Every other mode writes one gray value to all three bytes.
                     if (whatsrgb == 6)
                     {
-                        alpha = ed[zzz];
+                        alpha = ed[blue];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                         data[jj] = Convert.ToByte(255 - alpha);
-                        alpha = ed[yyy];
+                        alpha = ed[green];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                         data[jj + 1] = Convert.ToByte(255 - alpha);
-                        alpha = ed[xxx];
+                        alpha = ed[red];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                         data[jj + 2] = Convert.ToByte(255 - alpha);
@@ -600,9 +600,9 @@ namespace 線稿抽取測試0003
                 Marshal.Copy(ptr2, data2, 0, bytes2);
                 int se = bm.Width;
                 int neb = bytes; //最大的記憶體長度
-                int xxx = 0;  //訊號R值
-                int yyy = 0;  //訊號G值
-                int zzz = 0;  //訊號B值
+                int red = 0;  //訊號R值
+                int green = 0;  //訊號G值
+                int blue = 0;  //訊號B值
                 int edge = 0;
                 int average = 0;
                 int alpha = 0;
@@ -647,9 +647,9 @@ namespace 線稿抽取測試0003
                 }
                 for (int jj = se * xyz * 4 + xyz * 4; jj <= neb - 4 - se * xyz * 4 - xyz * 4; jj = jj + 4)     // jj 做為中間點指標
                 {
-                    zzz = 0;
-                    yyy = 0;
-                    xxx = 0;
+                    blue = 0;
+                    green = 0;
+                    red = 0;
                     count3 = 0;
                     count2 = 0;
                     count = 0;
@@ -659,9 +659,9 @@ namespace 線稿抽取測試0003
                         for (int rr2 = 0; rr2 <= fff2 - edgerange2; rr2++)
                         {
                             one = jj + se * span + span - se * rr3 * 4 - rr2 * 4; // 邊界判定
-                            zzz = zzz + data2[one];                             // 索引讀取
-                            yyy = yyy + data2[one + 1];
-                            xxx = xxx + data2[one + 2];
+                            blue = blue + data2[one];                             // 索引讀取
+                            green = green + data2[one + 1];
+                            red = red + data2[one + 2];
                         }
                     }
                     if (whatsrgb == 8)
@@ -677,28 +677,28 @@ namespace 線稿抽取測試0003
                                 count = count + data2[one + 2];
                             }
                         }
-                        zzz = count3 - zzz;
-                        yyy = count2 - yyy;
-                        xxx = count - xxx;
-                        zzz = (int)(zzz - data2[jj] + data2[jj] * (-(-frame + italicdegree + framea)));
-                        yyy = (int)(yyy - data2[jj + 1] + data2[jj + 1] * (-(-frame + italicdegree + framea)));
-                        xxx = (int)(xxx - data2[jj + 2] + data2[jj + 2] * (-(-frame + italicdegree + framea)));
+                        blue = count3 - blue;
+                        green = count2 - green;
+                        red = count - red;
+                        blue = (int)(blue - data2[jj] + data2[jj] * (-(-frame + italicdegree + framea)));
+                        green = (int)(green - data2[jj + 1] + data2[jj + 1] * (-(-frame + italicdegree + framea)));
+                        red = (int)(red - data2[jj + 2] + data2[jj + 2] * (-(-frame + italicdegree + framea)));
                     }
                     else
                     {
-                        zzz = (int)(zzz - data2[jj] + data2[jj] * (-(frame + italicdegree)));
-                        yyy = (int)(yyy - data2[jj + 1] + data2[jj + 1] * (-(frame + italicdegree)));
-                        xxx = (int)(xxx - data2[jj + 2] + data2[jj + 2] * (-(frame + italicdegree)));
+                        blue = (int)(blue - data2[jj] + data2[jj] * (-(frame + italicdegree)));
+                        green = (int)(green - data2[jj + 1] + data2[jj + 1] * (-(frame + italicdegree)));
+                        red = (int)(red - data2[jj + 2] + data2[jj + 2] * (-(frame + italicdegree)));
                     }
-                    if (zzz > 255) { zzz = 255; }
-                    if (yyy > 255) { yyy = 255; }
-                    if (xxx > 255) { xxx = 255; }
-                    if (zzz < 0) { zzz = 0; }
-                    if (yyy < 0) { yyy = 0; }
-                    if (xxx < 0) { xxx = 0; }
-                    if (xxx > yyy) { edge = xxx; } else { edge = yyy; }
-                    if (zzz > edge) { edge = zzz; }
-                    average = (zzz + yyy + xxx) / 3;
+                    if (blue > 255) { blue = 255; }
+                    if (green > 255) { green = 255; }
+                    if (red > 255) { red = 255; }
+                    if (blue < 0) { blue = 0; }
+                    if (green < 0) { green = 0; }
+                    if (red < 0) { red = 0; }
+                    if (red > green) { edge = red; } else { edge = green; }
+                    if (blue > edge) { edge = blue; }
+                    average = (blue + green + red) / 3;
                     if (average > 255) { average = 255; }
                     edge = ed[edge];
                     average = ed[average];
@@ -708,25 +708,25 @@ namespace 線稿抽取測試0003
                     if (average < treethpoint2) { average = 0; }
                     if (whatsrgb == 0)
                     {
-                        alpha = ed[xxx];
+                        alpha = ed[red];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                     }
                     if (whatsrgb == 1)
                     {
-                        alpha = ed[yyy];
+                        alpha = ed[green];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                     }
                     if (whatsrgb == 2)
                     {
-                        alpha = ed[zzz];
+                        alpha = ed[blue];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                     }
                     if (whatsrgb == 3)
                     {
-                        alpha = (zzz + yyy + xxx) / 3;
+                        alpha = (blue + green + red) / 3;
                         alpha = ed[alpha];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
@@ -734,8 +734,8 @@ namespace 線稿抽取測試0003
                     {
                         if (whatsrgb == 4)
                         {
-                            if (xxx > yyy) { edge = xxx; } else { edge = yyy; }
-                            if (zzz > edge) { edge = zzz; }
+                            if (red > green) { edge = red; } else { edge = green; }
+                            if (blue > edge) { edge = blue; }
                             alpha = edge;
                             alpha = ed[alpha];
                             if (alpha > 255) { alpha = 255; }
@@ -744,7 +744,7 @@ namespace 線稿抽取測試0003
                     }
                     if (whatsrgb == 7)
                     {
-                        alpha = (zzz + yyy + xxx) / 3;
+                        alpha = (blue + green + red) / 3;
                         alpha = ed[alpha];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
@@ -752,8 +752,8 @@ namespace 線稿抽取測試0003
                     {
                         if (whatsrgb == 5)
                         {
-                            if (xxx > yyy) { edge = yyy; } else { edge = xxx; }
-                            if (zzz < edge) { edge = zzz; }
+                            if (red > green) { edge = green; } else { edge = red; }
+                            if (blue < edge) { edge = blue; }
                             alpha = edge;
                             alpha = ed[alpha];
                             if (alpha > 255) { alpha = 255; }
@@ -762,15 +762,15 @@ namespace 線稿抽取測試0003
                     }
                     if (whatsrgb == 6)
                     {
-                        alpha = ed[zzz];
+                        alpha = ed[blue];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                         data[jj] = Convert.ToByte(255 - alpha);
-                        alpha = ed[yyy];
+                        alpha = ed[green];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                         data[jj + 1] = Convert.ToByte(255 - alpha);
-                        alpha = ed[xxx];
+                        alpha = ed[red];
                         if (alpha > 255) { alpha = 255; }
                         if (alpha < treethpoint2) { alpha = 0; }
                         data[jj + 2] = Convert.ToByte(255 - alpha);
